@@ -1,0 +1,6 @@
+namespace ZalbeBex
+{
+    internal partial class Nodes_With_Names
+    {
+    }
+}
