@@ -7,7 +7,7 @@ namespace ParseXml
     /// Holds the fixed answer-to-column table for question 13, keyed by answer identifier and
     /// returning the export column code.
     /// </summary>
-    public class diversity_1363
+    public partial class diversity_1363
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that changes the result does not

@@ -11,7 +11,7 @@ namespace ParseXml
     /// of those the number who say they will do something. So for example if 25 people activity volunteered
     /// 23 of those could give example of what they volunteered
     /// </remarks>
-    public class diversity_1363
+    public partial class diversity_1363
     {
         /// <summary>
         /// Builds the Q15 lookup from answer identifier to report field code. Each call returns a

@@ -7,7 +7,7 @@ namespace ParseXml
     /// Holds the fixed answer-field lookup for question 17. It has no state, so each instance
     /// behaves the same.
     /// </summary>
-    public class diversity_1363
+    public partial class diversity_1363
     {
 
         /// <summary>

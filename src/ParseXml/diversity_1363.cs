@@ -270,5 +270,23 @@ namespace ParseXml
             // affecting later calls; getAllQuestions rebuilds every table each time it runs.
             return q3;
         }
+
+        /// <summary>
+        /// Question 4 table. Its identifiers are not held here, so the table is empty.
+        /// </summary>
+        public Dictionary<string, string> getQ4()
+        {
+            Dictionary<string, string> q4 = new Dictionary<string, string>();
+            return q4;
+        }
+
+        /// <summary>
+        /// Question 5 table. Its identifiers are not held here, so the table is empty.
+        /// </summary>
+        public Dictionary<string, string> getQ5()
+        {
+            Dictionary<string, string> q5 = new Dictionary<string, string>();
+            return q5;
+        }
     }
 }

@@ -11,8 +11,18 @@ namespace ParseXml
     /// identifier to the column name used when answers are exported. No state is held between
     /// calls; each call builds and returns a separate map.
     /// </summary>
-    public class diversity_1482
+    public partial class diversity_1482
     {
+        /// <summary>
+        /// Lookup table for the first part of the survey. Its identifiers are not held here, so
+        /// the table is empty.
+        /// </summary>
+        public Dictionary<string, string> getQuestionsPartOne()
+        {
+            Dictionary<string, string> questionsPartOne = new Dictionary<string, string>();
+            return questionsPartOne;
+        }
+
         /// <summary>
         /// Builds the whole map on every call. Callers that look keys up repeatedly can keep the
         /// returned instance, since nothing here depends on the time of the call. The map is

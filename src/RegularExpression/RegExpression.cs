@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using probenct_bot;
 using Probench;
-using probench.xQOF;
 
 namespace RegularExpression
 {
@@ -50,9 +49,6 @@ namespace RegularExpression
         /// </summary>
         public void RunEthnicity()
         {
-            // Read() adds to a static dictionary, so a second call in the same process throws
-            // ArgumentException on the duplicate keys. Only one rule-based run can be made per
-            // process.
             var rules = RuleDictionary.Read();
             foreach (var x in Variables.GetEthnicity())
             {
@@ -114,7 +110,6 @@ namespace RegularExpression
         /// </summary>
         public void RunGroup()
         {
-            // Both readers add to static dictionaries, so RunGroup can run only once per process.
             var rules = RuleDictionary.GroupRead();
             var grouptotrule = RuleDictionary.GroupReadTotal();
 

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace RegularExpression
 {
     /// <summary>
-    /// Rule tables keyed by regex pattern. Each Read method fills a static dictionary and returns
-    /// it, so it cannot be called twice in one process.
+    /// Rule tables keyed by regex pattern. Each Read method fills its static dictionary anew and
+    /// returns it.
     /// </summary>
     public static class RuleDictionary
     {
@@ -28,6 +28,7 @@ namespace RegularExpression
         /// </summary>
         public static Dictionary<string,ReplaceText> Read()
         {
+            rules.Clear();
             // anyText also spans underscores, so any Q1PFL name ending in "_ft_P1E" matches here.
             rules.Add("Q1PFL" + anyText +"_ft_P1E",
                 new ReplaceText() 
@@ -344,6 +345,7 @@ namespace RegularExpression
         /// </summary>
         public static Dictionary<string, List<ReplaceText>> GroupRead()
         {
+            Grouprules.Clear();
             // The leading and trailing anyText each need at least one character, so the band code
             // can never start or end the name.
             Grouprules.Add(anyText+"_1619"+anyText,
@@ -542,6 +544,7 @@ namespace RegularExpression
         /// </summary>
         public static Dictionary<string, ReplaceText> GroupReadTotal()
         {
+            GroupTotalrules.Clear();
             GroupTotalrules.Add(anyText + "_1624" + anyText,
                 new ReplaceText()                                                               
                                    {

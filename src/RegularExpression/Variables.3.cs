@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RegularExpression
 {
@@ -941,5 +942,14 @@ namespace RegularExpression
        
 
       }
+
+        /// <summary>
+        /// The fine age-band fields of the diversity_1363 tables, each once, with "_P1A15"
+        /// written "_P1A" as in GetBandAge.
+        /// </summary>
+        public static List<string> GetAge()
+        {
+            return new ParseXml.diversity_1363().getAllQuestions().Values.Select(v => v.Replace("_P1A15", "_P1A")).Distinct().ToList();
+        }
     }
 }

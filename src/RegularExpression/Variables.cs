@@ -6,7 +6,7 @@ namespace RegularExpression
     /// Holds the fixed list of workforce monitoring field codes. The class keeps no state, so every
     /// call builds its data from scratch.
     /// </summary>
-    public static class Variables
+    public static partial class Variables
     {
         /// <summary>
         /// Returns the field codes for the ethnicity breakdown in one flat list, grouped by

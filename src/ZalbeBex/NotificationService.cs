@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Mail;
 using System.Text;
@@ -15,7 +16,7 @@ namespace ZalbeBex
         public static String smtpUser = "support@mailer.example";
         public static String smtpPassword = "<smtp-password>";
         public static int clientPort = 587;
-        public static string smtpHostName = "smtp.sendgrid.net";
+        public static string smtpHostName = ConfigurationManager.AppSettings["smtpHostName"] ?? "smtp.sendgrid.net";
         public static String NotificationSender = "devops@mailer.example";
         public static String NotificationRecepient = "coverage-alerts@mailer.example";
         public static string NotificationSubject = "Coverage Below Accepted Level Notification";

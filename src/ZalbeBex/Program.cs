@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Xsl;
 using System.IO;
-using ZalbeBex.Probench.Indicators;
-using ZalbeBex.Probench.Survey;
-using ZalbeBex.Probench.Home;
-using ZalbeBex.Probench.SiteAdministration;
-using ZalbeBex.Probench.Service;
-using ZalbeBex.Statistic;
 using ZalbeBex.TestsDelta;
 using ZalbeBex.Analytics;
 using Saxon.Api;
@@ -118,11 +112,11 @@ namespace ZalbeBex
             File.Delete(path + "all_temp.csv");
 
             DirectoryInfo di = new DirectoryInfo(path);
-            // Deletes every file in the folder, all.csv included, so no merged output remains
-            // afterwards.
+            // Deletes every other file in the folder, so only the merged all.csv remains.
             foreach (FileInfo file in di.GetFiles())
             {
-                file.Delete();
+                if (file.Name != "all.csv")
+                    file.Delete();
             }
             Console.WriteLine(path + " done");
         }

@@ -89,8 +89,8 @@ namespace ZalbeBex.TestsDelta
                 }
                 else
                 {
-                    // A placeholder with Name "DELETED" marks a removed row, so the printed name
-                    // is "DELETED" and its values are zero.
+                    // A placeholder with Name "DELETED" and zero counts marks a removed row;
+                    // PrintDiffrence prints the removed row's own name.
                     result.Add(new TestCoverageDiffrence() { oldValue = item, newValue = new TestCoverage() { Name = "DELETED" } });
                 }
             }
@@ -112,7 +112,7 @@ namespace ZalbeBex.TestsDelta
 
                 result += temp;
 
-                result += item.newValue.Name +
+                result += (temp == "DELETED ::> " ? item.oldValue.Name : item.newValue.Name) +
                     "\tOld % " + item.oldValue.Percent + " vs New % " + item.newValue.Percent + " Diff : " + Convert.ToString(item.newValue.Percent - item.oldValue.Percent) +
                     "\tOld LOC " + item.oldValue.Coverable + " vs New LOC " + item.newValue.Coverable + " Diff : " + Convert.ToString(item.oldValue.Coverable - item.newValue.Coverable) +
                     Environment.NewLine;

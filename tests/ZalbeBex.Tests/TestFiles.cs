@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+// The jobs share the working directory and static tables, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalbeBex.Tests
+{
+    /// <summary>
+    /// Where the program and its files are, and how its typed commands are started.
+    /// </summary>
+    public static class TestFiles
+    {
+        public static readonly string Base = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string Root
+        {
+            get
+            {
+                DirectoryInfo folder = new DirectoryInfo(Base);
+                while (!Directory.Exists(Path.Combine(folder.FullName, "stubs")))
+                    folder = folder.Parent;
+                return folder.FullName;
+            }
+        }
+
+        /// <summary>The program's own output folder, the working directory its "../../" paths expect.</summary>
+        public static string ProgramFolder
+        {
+            get { return Path.Combine(Root, "src", "ZalbeBex", "bin", "Debug"); }
+        }
+
+        /// <summary>Writes a file under the base folder, e.g. Write("Template", "t.xml", text).</summary>
+        public static string Write(string folder, string name, string text)
+        {
+            Directory.CreateDirectory(Path.Combine(Base, folder));
+            string path = Path.Combine(Base, folder, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Runs ZalbeBex.exe with the arguments as the README starts it; returns its output.</summary>
+        public static string Run(params string[] args)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(ProgramFolder, "ZalbeBex.exe") + "\" \"" + string.Join("\" \"", args) + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, output);
+                return output;
+            }
+        }
+    }
+}
