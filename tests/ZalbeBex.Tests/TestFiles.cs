@@ -32,13 +32,14 @@ namespace ZalbeBex.Tests
             get { return Path.Combine(Root, "src", "ZalbeBex", "bin", "Debug"); }
         }
 
-        /// <summary>Writes a file under the base folder, e.g. Write("Template", "t.xml", text).</summary>
-        public static string Write(string folder, string name, string text)
+        /// <summary>
+        /// Writes a file where the code looks for it, the base folder joined as the code joins it:
+        /// Write("Template", "t.xml", text) writes Base + "Template\\t.xml".
+        /// </summary>
+        public static void Write(string folder, string name, string text)
         {
-            Directory.CreateDirectory(Path.Combine(Base, folder));
-            string path = Path.Combine(Base, folder, name);
-            File.WriteAllText(path, text);
-            return path;
+            Directory.CreateDirectory(Base + folder);
+            File.WriteAllText(Base + folder + "\\" + name, text);
         }
 
         public static string NewFolder()
