@@ -153,10 +153,25 @@ namespace ZalbeBex.Tests
             XmlDocument described = Result("attributes_Manipulated.xml");
             Assert.Equal(new[] { null, "kept" }, new[] { "m2", "m3" }.Select(i => Attribute(described, i, "c")));
 
-            manipulate.WrapInlineTextNodesInCData("attributes");
+            // Under Mono, HttpUtility swaps the domain's settings for web settings, so the
+            // encoding runs in a domain of its own and the program's settings stay for the rest.
+            AppDomain domain = AppDomain.CreateDomain("encoding", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(WrapInlineTextNodes);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
             XmlNode text = Result("attributes_Manipulated.xml").SelectSingleNode("//t[@i='t1']");
             Assert.Equal("<p>a &amp; b</p>", text.InnerText);
             Assert.Equal(XmlNodeType.Text, text.FirstChild.NodeType);
+        }
+
+        private static void WrapInlineTextNodes()
+        {
+            new Manipulate().WrapInlineTextNodesInCData("attributes");
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
@@ -9,9 +10,9 @@ namespace ZalbeBex.Functions
     {
         public static string UploadFilePath
         {
-            // Fixed absolute path, so default copies and deletes only work on a machine with this
-            // folder.
-            get { return @"D:\Belvofen\zalbebex\ZalbeBex_FrontEnd\Upload\Files\"; }
+            // The UploadFilePath setting of App.config; without it a fixed absolute path, and default
+            // copies and deletes then only work on a machine with this folder.
+            get { return ConfigurationManager.AppSettings["UploadFilePath"] ?? @"D:\Belvofen\zalbebex\ZalbeBex_FrontEnd\Upload\Files\"; }
         }
     }
     //This class handles copying files
