@@ -12,7 +12,8 @@ su postgres -c "createdb -O zalbebex zalbebex" 2>/dev/null || true
 PGOPTIONS=--client-min-messages=warning PGPASSWORD=zalbebex psql -q -h localhost -U zalbebex -d zalbebex -f "$here/sqlserver/setup.sql"
 
 if [ ! -f "$here/smtp/cert.pem" ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost -addext subjectAltName=DNS:localhost \
+  # A subject of its own, so that Mono's trust store (kept by subject) takes each new certificate.
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost/OU=$(date +%s%N)" -addext subjectAltName=DNS:localhost \
     -keyout "$here/smtp/key.pem" -out "$here/smtp/cert.pem" 2>/dev/null
 fi
 cert-sync --user "$here/smtp/cert.pem" >/dev/null
