@@ -22,18 +22,7 @@ namespace ZalbeBex.Tests
 
             Assert.Equal(2, conference.getTracksCount());
             Assert.Equal(8, conference.getTalkCount());
-            StringWriter console = new StringWriter();
-            TextWriter standard = Console.Out;
-            Console.SetOut(console);
-            try
-            {
-                conference.StandardOutput();
-            }
-            finally
-            {
-                Console.SetOut(standard);
-            }
-            string output = console.ToString();
+            string output = TestFiles.ConsoleOutput(() => conference.StandardOutput());
             Assert.Contains("Morning \nTalk1 60\nTalk2 60\nTalk3 60\n\nAfternoon \nTalk4 60\n", output);
             Assert.EndsWith("Morning \nLate 30\n\nAfternoon \n", output);
         }

@@ -247,29 +247,13 @@ namespace ZalbeBex.Tests
             Assert.Equal(new[] { "Count,NodeID,Varaible_Name", "0,k1,VAR_K", "1,r1," }, File.ReadAllLines(TestFiles.Base + "groups_Filtered2.csv"));
         }
 
-        private static string Console(Action action)
-        {
-            StringWriter console = new StringWriter();
-            TextWriter standard = System.Console.Out;
-            System.Console.SetOut(console);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                System.Console.SetOut(standard);
-            }
-            return console.ToString();
-        }
-
         [Fact]
         public void GetUnusedNodeTellsWhetherEachReferencedQuestionExists()
         {
             TestFiles.Write("Template", "unused.xml", "<survey><q i=\"0bb8b847646e4873ae9dec377b752339\" />" +
                 "<c i=\"cond\" v='\"0bb8b847646e4873ae9dec377b752339\"=\"Y\" AND \"e505ad49200147cc81f5dcbee7d43585_3\"=\"N\"' /></survey>");
 
-            string output = Console(() => manipulate.GetUnusedNode("unused"));
+            string output = TestFiles.ConsoleOutput(() => manipulate.GetUnusedNode("unused"));
 
             Assert.Equal(new[] { "cond : 0bb8b847646e4873ae9dec377b752339 : Exist", "cond : e505ad49200147cc81f5dcbee7d43585_3 : Not exist" },
                 output.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
@@ -279,7 +263,7 @@ namespace ZalbeBex.Tests
         public void SmallReportsReadAndListTheirInput()
         {
             TestFiles.Write("Template", "names.xml", "<survey><q i=\"a\"><q i=\"b\" /></q></survey>");
-            Assert.Equal("a" + Environment.NewLine + "b" + Environment.NewLine, Console(() => manipulate.VariableNames("names")));
+            Assert.Equal("a" + Environment.NewLine + "b" + Environment.NewLine, TestFiles.ConsoleOutput(() => manipulate.VariableNames("names")));
 
             Assert.Equal(new[] { "x1", "y_2" }, manipulate.GetListOfStringBetweenChar("a \"x1\" b \"y_2\"", '"'));
 

@@ -23,19 +23,9 @@ namespace ZalbeBex.Tests
         [Fact]
         public void RunTestPrintsEachRewrittenName()
         {
-            StringWriter console = new StringWriter();
-            TextWriter standard = Console.Out;
-            Console.SetOut(console);
-            try
-            {
-                new RegExpression().RunTest();
-            }
-            finally
-            {
-                Console.SetOut(standard);
-            }
+            string output = TestFiles.ConsoleOutput(() => new RegExpression().RunTest());
 
-            string[] lines = console.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = output.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(6, lines.Length);
             Assert.Equal("***OneTwo_pc_Three=DIVIDE(OneTwo_Three/Q1PFL_all_employ_ft_tot_P1E)*100", lines[0]);
             Assert.Equal("***SomeStuff_One_pc_TwoSomeStuffThreeSomeStuff=DIVIDE(SomeStuff_One_TwoSomeStuffThreeSomeStuff/Q2HCY_tot_SM_P1E)*100", lines[5]);

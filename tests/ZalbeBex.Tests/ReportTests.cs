@@ -82,19 +82,9 @@ namespace ZalbeBex.Tests
         [Fact]
         public void PatternSearchPrintsTheDimensions()
         {
-            StringWriter console = new StringWriter();
-            TextWriter standard = Console.Out;
-            Console.SetOut(console);
-            try
-            {
-                report.PatternSearch();
-            }
-            finally
-            {
-                Console.SetOut(standard);
-            }
+            string output = TestFiles.ConsoleOutput(() => report.PatternSearch());
 
-            Assert.Equal("Output image 6551 X 845 thumbs 10 X 30", console.ToString().Trim());
+            Assert.Equal("Output image 6551 X 845 thumbs 10 X 30", output.Trim());
         }
 
         private static string Page(params string[] rows)

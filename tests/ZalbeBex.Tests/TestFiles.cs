@@ -49,6 +49,23 @@ namespace ZalbeBex.Tests
             return folder;
         }
 
+        /// <summary>What the action writes to the console.</summary>
+        public static string ConsoleOutput(Action action)
+        {
+            StringWriter console = new StringWriter();
+            TextWriter standard = Console.Out;
+            Console.SetOut(console);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(standard);
+            }
+            return console.ToString();
+        }
+
         /// <summary>Runs ZalbeBex.exe with the arguments as the README starts it; returns its output.</summary>
         public static string Run(params string[] args)
         {
