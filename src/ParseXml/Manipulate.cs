@@ -641,6 +641,7 @@ namespace ParseXml
             transform.Load(@"../../History.xslt");
             XmlTextWriter writer = new XmlTextWriter(htmlfilename, null);
             transform.Transform(doc, null, writer);
+            writer.Close();
         }
 
         public void WrapInlineTextNodesInCData(string filename)
@@ -693,11 +694,10 @@ namespace ParseXml
                                 {
                                     if(node1.Attributes["v"] == null)
                                     {
-                                        // Only rows whose direct parent is also a C node are
-                                        // written. Deeper descendants are reached through their
-                                        // own C parent, and without this check they could be
-                                        // emitted more than once.
-                                        if((node1.ParentNode != null) && (node1.ParentNode.Attributes["t"] != null) && (node1.ParentNode.Attributes["t"].Value == "C"))
+                                        // Only rows whose direct parent is the group being
+                                        // scanned are written. Deeper descendants are reached
+                                        // through their own C parent, so each is written once.
+                                        if(node1.ParentNode == node)
                                         {
                                             // ImportNode copies the node into filteredXml, because
                                             // a node cannot be appended to a document other than

@@ -16,8 +16,7 @@ namespace RegularExpression
         /// </summary>
         private const string anyText = @"([A-Za-z0-9_\-]+)";
         /// <summary>
-        /// Output lines gathered by every Run* call on this instance. A second Run* call on the
-        /// same object writes the earlier lines again as well as its own.
+        /// Output lines of the current Run* call; each Run* call clears it first.
         /// </summary>
         private List<string> _proccessedText = new List<string>();
         /// <summary>
@@ -30,6 +29,7 @@ namespace RegularExpression
         /// </summary>
         public void RunTest()
         {
+            _proccessedText.Clear();
             ReplaceMatchPatterns(@"One" + anyText + "Three", "OneTwo_Three", "DIVIDE( /Q1PFL_all_employ_ft_tot_P1E)*100", "_pc");
             ReplaceMatchPatterns(@"One" + anyText + "Three", "One_TwoThree", "DIVIDE( /Q2HCY_tot_SM_P1E)*100", "_pc");
             ReplaceMatchPatterns(@"One_" + anyText + "Three", "One_TwoThree", "DIVIDE( /Q2HCY_tot_SM_P1E)*100", "_pc");
@@ -49,6 +49,7 @@ namespace RegularExpression
         /// </summary>
         public void RunEthnicity()
         {
+            _proccessedText.Clear();
             var rules = RuleDictionary.Read();
             foreach (var x in Variables.GetEthnicity())
             {
@@ -69,6 +70,7 @@ namespace RegularExpression
 
         public void RunGender()
         {
+            _proccessedText.Clear();
             var rules = RuleDictionary.Read();
             foreach (var x in Variables.GetGender())
             {
@@ -87,6 +89,7 @@ namespace RegularExpression
         }
         public void RunAge()
         {
+            _proccessedText.Clear();
             var rules = RuleDictionary.Read();
             foreach (var x in Variables.GetBandAge())
             {
@@ -110,6 +113,7 @@ namespace RegularExpression
         /// </summary>
         public void RunGroup()
         {
+            _GroupList.Clear();
             var rules = RuleDictionary.GroupRead();
             var grouptotrule = RuleDictionary.GroupReadTotal();
 
@@ -139,10 +143,11 @@ namespace RegularExpression
                     // reaches the per-band cases.
                     if (i.Key.Contains("_tot"))
                     {
-                        // Q16 totals keep the raw "a+b+" text with its trailing '+', because this
-                        // branch does not trim it.
+                        // Q16 totals are the plain sum "a+b", without VALUE(...).
                         if (!startline.Contains("Q16") )
                             variablelist = "VALUE(" + variablelist.TrimEnd('+') + ")";
+                        else
+                            variablelist = variablelist.TrimEnd('+');
                     }
                     else if ((startline.Contains("1624") && startline.Contains("Q10")) || (startline.Contains("1624") && startline.Contains("Q13")) || (startline.Contains("1624") && startline.Contains("Q14")))
                     {

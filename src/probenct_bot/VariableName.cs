@@ -14,7 +14,7 @@ namespace probenct_bot
         public static Dictionary<string, string> variable_names = new Dictionary<string, string>();
 
         /// <summary>
-        /// Fills variable_names from the question tables; a later table wins on a shared
+        /// Fills variable_names from the question tables, each name trimmed; a later table wins on a shared
         /// identifier.
         /// </summary>
         public static void AddVariableNames()
@@ -23,7 +23,7 @@ namespace probenct_bot
             var tables = new[] { new diversity_1363().getAllQuestions(), diversity1482.getQuestionsPartOne(), diversity1482.getQuestionsPartTwo(), new pri_1927().getQuestions() };
             foreach (var table in tables)
                 foreach (var question in table)
-                    variable_names[question.Key] = question.Value;
+                    variable_names[question.Key] = question.Value.Trim();
         }
     }
 }

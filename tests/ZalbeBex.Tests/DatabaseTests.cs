@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Xml;
 using Xunit;
 using ZalbeBex.LoadTable;
@@ -24,7 +25,7 @@ namespace ZalbeBex.Tests
                 {
                     SqlCommand insert = new SqlCommand("INSERT INTO " + table + " VALUES (" + string.Join(", ", columns.Select(c => "@" + c)) + ")", connection);
                     for (int i = 0; i < columns.Length; i++)
-                        insert.Parameters.AddWithValue("@" + columns[i], row[i]);
+                        insert.Parameters.AddWithValue("@" + columns[i], (object)row[i] ?? DBNull.Value);
                     Assert.Equal(1, insert.ExecuteNonQuery());
                 }
             }
@@ -59,12 +60,13 @@ namespace ZalbeBex.Tests
         [Fact]
         public void ConvertXmlToHtmlWritesTheHistoryRowsAsXmlAndHtml()
         {
-            MakeTable("SURVEY_MANAGER_HISTORY", new[] { "Survey", "Action" }, new[] { "diversity", "locked" });
+            MakeTable("SURVEY_MANAGER_HISTORY", new[] { "Survey", "Action", "Actor" }, new[] { "diversity", "locked", "Anna" }, new[] { "pri", null, "Ben" });
             string folder = TestFiles.NewFolder();
             string current = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(TestFiles.ProgramFolder);
             try
             {
+                new ParseXml.Manipulate().ConvertXMLToHTML(Path.Combine(folder, "history.html"), Path.Combine(folder, "history.xml"));
                 new ParseXml.Manipulate().ConvertXMLToHTML(Path.Combine(folder, "history.html"), Path.Combine(folder, "history.xml"));
             }
             finally
@@ -75,9 +77,9 @@ namespace ZalbeBex.Tests
             XmlDocument xml = new XmlDocument();
             xml.Load(Path.Combine(folder, "history.xml"));
             Assert.Equal("diversity", xml.SelectSingleNode("/SURVEY_MANAGER_HISTORY/ROW/survey").InnerText);
-            string html = File.ReadAllText(Path.Combine(folder, "history.html"));
-            Assert.Contains("<td>diversity</td>", html);
-            Assert.Contains("<td>locked</td>", html);
+            string html = Regex.Replace(File.ReadAllText(Path.Combine(folder, "history.html")), @">\s+<", "><");
+            Assert.Contains("<tr><th>survey</th><th>action</th><th>actor</th></tr>", html);
+            Assert.Contains("<tr><td>diversity</td><td>locked</td><td>Anna</td></tr><tr><td>pri</td><td /><td>Ben</td></tr>", html);
         }
 
         [Fact]

@@ -25,6 +25,12 @@ namespace ZalbeBex.Tests
             string output = TestFiles.ConsoleOutput(() => conference.StandardOutput());
             Assert.Contains("Morning \nTalk1 60\nTalk2 60\nTalk3 60\n\nAfternoon \nTalk4 60\n", output);
             Assert.EndsWith("Morning \nLate 30\n\nAfternoon \n", output);
+
+            // A talk that fits only in a morning already left behind opens a new track.
+            Conference behind = new Conference();
+            behind.AllocateTalk(new[] { 60, 60, 45, 30, 60, 60, 45, 45, 5 }.Select(m => new Talk("T" + m, m)).ToList());
+            Assert.Equal(9, behind.getTalkCount());
+            Assert.Equal(2, behind.getTracksCount());
         }
 
         [Fact]
@@ -44,11 +50,13 @@ namespace ZalbeBex.Tests
         public void TrackFindsTalksByPositionAcrossSessions()
         {
             Track track = new Track();
-            foreach (int minutes in new[] { 60, 60, 60, 45 })
-                track.AllocateTalk(new Talk("T" + minutes + "_" + track.getTalkCount(), minutes));
+            foreach (var talk in new[] { new Talk("A", 60), new Talk("B", 60), new Talk("C", 45), new Talk("D", 30), new Talk("E", 60) })
+                track.AllocateTalk(talk);
 
-            Assert.Equal("T45_3", track.GetTalkByPosition(3).getName());
-            Assert.Throws<ApplicationException>(() => new Track().GetTalkByPosition(1));
+            for (int call = 0; call < 2; call++)
+                Assert.Equal("ABCDE", string.Concat(Enumerable.Range(0, 5).Select(p => track.GetTalkByPosition(p).getName())));
+            Assert.Throws<ApplicationException>(() => track.GetTalkByPosition(5));
+            Assert.Throws<ApplicationException>(() => new Track().GetTalkByPosition(0));
         }
 
         [Fact]

@@ -225,12 +225,12 @@ namespace ZalbeBex.Tests
         [Fact]
         public void ProcessDatasetNamesTheKnownQuestionsOnly()
         {
-            TestFiles.Write("Template", "dataset.xml", "<survey><q i=\"0bb8b847646e4873ae9dec377b752339_2\" /><q i=\"9\" /><q i=\"4812bb63a9174894b8f2b16151b2f932_4\" /><q i=\"unknown\" /></survey>");
+            TestFiles.Write("Template", "dataset.xml", "<survey><q i=\"0bb8b847646e4873ae9dec377b752339_2\" /><q i=\"9\" /><q i=\"4812bb63a9174894b8f2b16151b2f932_4\" /><q i=\"bd9004aa9ed74d46bf2f31bd2e8a08eb_3\" /><q i=\"unknown\" /></survey>");
 
             manipulate.ProcessDataset("dataset");
 
             XmlDocument result = Result("dataset_manipulated.xml");
-            Assert.Equal(new[] { "Q1PFL_f_2529_pt_P1A15", "_E_div_P2", "CM_01", null },
+            Assert.Equal(new[] { "Q1PFL_f_2529_pt_P1A15", "_E_div_P2", "CM_01", "SG_8.1_Y1", null },
                 result.SelectNodes("//q").Cast<XmlNode>().Select(q => q.Attributes["b"] == null ? null : q.Attributes["b"].Value));
         }
 
@@ -239,7 +239,7 @@ namespace ZalbeBex.Tests
         {
             TestFiles.Write("Template", "groups.xml", "<survey><q i=\"c1\" t=\"C\" v=\"Group\">" +
                 "<q i=\"k1\" t=\"K\" b=\"VAR_K\" /><q i=\"k2\" t=\"K\" v=\"valued\" /><q i=\"x1\" t=\"X\" />" +
-                "<q i=\"c2\" t=\"C\"><q i=\"r1\" t=\"R\" /></q></q>" +
+                "<q i=\"c2\" t=\"C\" v=\"Inner\"><q i=\"r1\" t=\"R\" /></q></q>" +
                 "<q i=\"c3\" t=\"C\"><q i=\"k3\" t=\"K\" /></q></survey>");
 
             manipulate.GetInValidGroupNodes("groups");

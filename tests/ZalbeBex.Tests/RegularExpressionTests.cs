@@ -32,15 +32,17 @@ namespace ZalbeBex.Tests
         }
 
         [Fact]
-        public void RunEthnicityThenRunGenderInOneProcessBothWriteTheirFiles()
+        public void RunEthnicityThenRunGenderOnOneInstanceWriteTheirOwnLines()
         {
-            new RegExpression().RunEthnicity();
-            new RegExpression().RunGender();
+            RegExpression expression = new RegExpression();
+            expression.RunEthnicity();
+            expression.RunGender();
 
             string[] ethnicity = File.ReadAllLines("RegexEthnicity.txt");
             string[] gender = File.ReadAllLines("RegexGender.txt");
             Assert.Equal("***Q1PFL_all_bame_pc_P1E=DIVIDE(Q1PFL_all_bame_P1E/Q1PFL_all_employ_tot_P1E)*100", ethnicity[0]);
             Assert.Contains("***Q1PFL_f_pt_pc_P1G=DIVIDE(Q1PFL_f_pt_P1G/Q1PFL_all_employ_pt_tot_P1G)*100", gender);
+            Assert.Equal(25, gender.Length);
             Assert.DoesNotContain(gender, line => line.Contains("_P1E"));
         }
 
@@ -58,13 +60,17 @@ namespace ZalbeBex.Tests
         [Fact]
         public void RunGroupWritesTheBroadBandsOfTheAgeFields()
         {
-            new RegExpression().RunGroup();
+            RegExpression expression = new RegExpression();
+            expression.RunGroup();
+            expression.RunGroup();
 
             string[] group = File.ReadAllLines("Group.txt");
             Assert.Contains("***Q1PFL_f_2539_pc_pt_P1A=DIVIDE((Q1PFL_f_2529_pt_P1A+Q1PFL_f_3034_pt_P1A+Q1PFL_f_3539_pt_P1A),Q1PFL_f_tot_pc_pt_P1A)*100", group);
             Assert.Contains("***Q10ABC_short_pt_1624_pc_f_P1A=(Q10ABC_short_pt_1619_f_P1A+Q10ABC_short_pt_2024_f_P1A)/2", group);
             Assert.Contains("***Q16AGA_f_1624_pc_rq_P1A=VALUE(Q16AGA_f_1619_rq_P1A+Q16AGA_f_2024_rq_P1A)", group);
             Assert.Contains(group, line => line.StartsWith("***Q1PFL_f_tot_pc_pt_P1A=VALUE(Q1PFL_f_2529_pt_P1A+"));
+            // Q16 totals are a plain sum.
+            Assert.Contains(group, line => line.StartsWith("***Q16AGA_f_tot_pc_rq_P1A=Q16AGA_f_1619_rq_P1A+") && line.EndsWith("_o65_rq_P1A"));
         }
     }
 }

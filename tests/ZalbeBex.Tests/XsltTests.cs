@@ -27,6 +27,7 @@ namespace ZalbeBex.Tests
         public void XsltExamplesCallListsTheBooks()
         {
             manipulate.XSLT_Examples_Call();
+            manipulate.XSLT_Examples_Call();
 
             string html = File.ReadAllText("Example1_2_Result.html");
             Assert.Contains("<td>Midnight Rain</td>", html);

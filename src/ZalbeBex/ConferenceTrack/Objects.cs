@@ -156,9 +156,10 @@ namespace ZalbeBex.ConferenceTrack
         }
         public bool IsSessionsFull(Talk talk)
         {
-            // True only when no session in the list has room; an empty list counts as full.
+            // True only when no session from the current one on has room, since AddTalk never goes
+            // back; an empty list counts as full.
             bool res = true;
-            foreach (var session in sessions)
+            foreach (var session in sessions.Skip(current))
                 res = res && session.IsSessionFull(talk);
 
             return res;
@@ -193,18 +194,16 @@ namespace ZalbeBex.ConferenceTrack
 
         public Talk GetTalkByPosition(int positionIndex)
         {
-            // Positions past the talk count throw; the walk starts from the current cursors, which
-            // are never reset, so calling it again continues from where the last call stopped.
-            if (positionIndex > TalkCount())
+            // Positions are counted from the first morning talk; from the talk count on they throw.
+            // The allocation cursors are left where they are.
+            if (positionIndex >= TalkCount())
                 throw new ApplicationException("Talk with postion " + positionIndex.ToString() + " not available.");
 
-            for (int i = 0; i < positionIndex; i++)
-            {
-                if (!MoveNextTalk())
-                    MoveNext();
-            }
+            int index = 0;
+            while (positionIndex >= sessions[index].getTalkCount())
+                positionIndex -= sessions[index++].getTalkCount();
 
-            return CurrentTalk();
+            return sessions[index].getTalk(positionIndex);
         }
     }
 

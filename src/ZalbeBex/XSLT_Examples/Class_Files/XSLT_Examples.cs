@@ -20,6 +20,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             // A null encoding makes XmlTextWriter write UTF-8.
             XmlTextWriter myWriter = new XmlTextWriter(htmlfilename, null);
             myXslTrans.Transform(myXPathDoc, null, myWriter); //Transform the XML data and write it to a file
+            myWriter.Close();
         }
 
         //This example transforms XML  to HTML using XSLTCompiledTransform .NET
@@ -30,6 +31,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             myXslTrans.Load("../../XSLT Examples/XSLT Files/beldelin doc.xslt");
             XmlTextWriter myWriter = new XmlTextWriter(htmlfilename, null);
             myXslTrans.Transform(myXPathDoc, null, myWriter); //Transform the XML data and write it to a file
+            myWriter.Close();
         }
 
         //This method transforms XML to anothet xml using XSLTCompiledTransform .NET, XML
@@ -48,6 +50,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             XmlTextWriter writer = new XmlTextWriter(outputfile, null);
             //Write to the file
             xslt.Transform(reader, null, writer);
+            writer.Close();
         }
 
         //This method transforms XML to HTML using XSLTCompiledTransform .NET
@@ -59,6 +62,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
 
             XmlTextWriter writer = new XmlTextWriter(outputfile, null);
             xslt.Transform(reader, null, writer);// Transform the XML data and write it to a file.
+            writer.Close();
         }
 
         //This method transforms XML using Saxon .NET
