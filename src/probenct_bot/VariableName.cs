@@ -14,8 +14,8 @@ namespace probenct_bot
         public static Dictionary<string, string> variable_names = new Dictionary<string, string>();
 
         /// <summary>
-        /// Fills variable_names from the question tables, each name trimmed; a later table wins on a shared
-        /// identifier.
+        /// Fills variable_names from the question tables, each name trimmed; a later table wins on
+        /// a shared identifier.
         /// </summary>
         public static void AddVariableNames()
         {

@@ -177,19 +177,9 @@ namespace ZalbeBex.ConferenceTrack
             return moved;
         }
 
-        bool MoveNextTalk()
-        {
-            return Current().NextTalk();
-        }
-
         Session Current()
         {
             return sessions[current];
-        }
-
-        Talk CurrentTalk()
-        {
-            return Current().CurrentTalk();
         }
 
         public Talk GetTalkByPosition(int positionIndex)
