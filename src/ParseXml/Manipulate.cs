@@ -163,8 +163,10 @@ namespace ParseXml
             foreach(var nodeWithID in nodeWithIDs)
             {
                 // Dictionary keys are used as i values inside single quotes in the XPath. A key
-                // with no matching question gives null here.
+                // with no matching question gives null here and is skipped.
                 XmlNode currentNode = originalXml.SelectSingleNode(string.Format("descendant::q[@i='{0}']", nodeWithID.Key));
+                if (currentNode == null)
+                    continue;
                 XmlAttribute variableNameValue = originalXml.CreateAttribute("b");
                 variableNameValue.Value = nodeWithID.Value;
                 // Append replaces an existing b attribute of the same name, so running this again
@@ -365,6 +367,8 @@ namespace ParseXml
             foreach (var nodeWithID in nodeWithIDs)
             {
                 XmlNode currentNode = originalXml.SelectSingleNode(string.Format("descendant::q[@i='{0}']", nodeWithID.Key));
+                if (currentNode == null)
+                    continue;
                 // Remove with null is a no-op, so questions without an existing b still work. The
                 // value is trimmed so padded dictionary entries do not leave spaces in the
                 // variable name.
@@ -386,6 +390,8 @@ namespace ParseXml
             foreach (var nodeWithID in nodeWithIDs)
             {
                 XmlNode currentNode = originalXml.SelectSingleNode(string.Format("descendant::q[@i='{0}']", nodeWithID.Key));
+                if (currentNode == null)
+                    continue;
                 // The description is stored in dp and is taken from the same getQuestions map that
                 // supplies the variable names.
                 currentNode.Attributes.Remove(currentNode.Attributes["dp"]);
@@ -627,6 +633,8 @@ namespace ParseXml
             catch (Exception ex)
             {
                 Console.WriteLine("Error:" + ex.Message);
+                cn.Close();
+                throw;
             }
         }
         public void ConvertXMLToHTML(string htmlfilename, string xmlfilename)

@@ -172,6 +172,12 @@ namespace ParseXml
             attribute.Add("0bb8b847646e4873ae9dec377b752339_74", "Q13TO_f_o65_MG_VT_P1A15");
             attribute.Add("973a7c6848bd4b15b79c3bfca01dc2d4_74", "Q13TO_f_o65_SM_VT_P1A15");
             attribute.Add("e505ad49200147cc81f5dcbee7d43585_74", "Q13TO_f_o65_OT_VT_P1A15");
+            attribute.Add("0bb8b847646e4873ae9dec377b752339_75", "Q13TO_m_o65_MG_VT_P1A15");
+            attribute.Add("973a7c6848bd4b15b79c3bfca01dc2d4_75", "Q13TO_m_o65_SM_VT_P1A15");
+            attribute.Add("e505ad49200147cc81f5dcbee7d43585_75", "Q13TO_m_o65_OT_VT_P1A15");
+            attribute.Add("0bb8b847646e4873ae9dec377b752339_76", "Q13TO_f_au_MG_VT_P1A15");
+            attribute.Add("973a7c6848bd4b15b79c3bfca01dc2d4_76", "Q13TO_f_au_SM_VT_P1A15");
+            attribute.Add("e505ad49200147cc81f5dcbee7d43585_76", "Q13TO_f_au_OT_VT_P1A15");
             // Number 77 is m_au_VT, the last number of the VT block, which is 53 plus 24.
             attribute.Add("0bb8b847646e4873ae9dec377b752339_77", "Q13TO_m_au_MG_VT_P1A15");
             attribute.Add("973a7c6848bd4b15b79c3bfca01dc2d4_77", "Q13TO_m_au_SM_VT_P1A15");

@@ -313,25 +313,25 @@ namespace ParseXml
             // This band takes the second slot, band index 1, in the hours block's suffix
             // arithmetic. That is why its suffixes are 26 and 27 for the timing-only bases and 50
             // and 51 for the location bases.
-            outdata.Add("0a5e84a99f0745d69b0f1b4ede180b07_26", "Q17AGT_f_1624_Hzerohr_P1A15");
-            outdata.Add("1586215bf0724d00b15a1e0e27431be1_26", "Q17AGT_f_1624_Hshoolhol_P1A15");
-            outdata.Add("73a49324819948e19b0a6ba64ed96a22_26", "Q17AGT_f_1624_Hunpaid_P1A15");
+            outdata.Add("0a5e84a99f0745d69b0f1b4ede180b07_26", "Q17AGT_f_2024_Hzerohr_P1A15");
+            outdata.Add("1586215bf0724d00b15a1e0e27431be1_26", "Q17AGT_f_2024_Hshoolhol_P1A15");
+            outdata.Add("73a49324819948e19b0a6ba64ed96a22_26", "Q17AGT_f_2024_Hunpaid_P1A15");
 
-            outdata.Add("83d41654e19b4ad6961e7bffceb4f660_50", "Q17AGT_f_1624_Hpt_P1A15");
-            outdata.Add("a937d93b825c4080a7b402237edf04df_50", "Q17AGT_f_1624_Hjobshare_P1A15");
-            outdata.Add("d563c93e1395412fadd43c1e837e2082_2", "Q17AGT_f_1624_Hsab_P1A15");
+            outdata.Add("83d41654e19b4ad6961e7bffceb4f660_50", "Q17AGT_f_2024_Hpt_P1A15");
+            outdata.Add("a937d93b825c4080a7b402237edf04df_50", "Q17AGT_f_2024_Hjobshare_P1A15");
+            outdata.Add("d563c93e1395412fadd43c1e837e2082_2", "Q17AGT_f_2024_Hsab_P1A15");
 
-            outdata.Add("f6968ad9b88e45eda6416ef3c15c13cf_2", "Q17AGT_f_1624_Hvreducehr_P1A15");
+            outdata.Add("f6968ad9b88e45eda6416ef3c15c13cf_2", "Q17AGT_f_2024_Hvreducehr_P1A15");
 
-            outdata.Add("0a5e84a99f0745d69b0f1b4ede180b07_27", "Q17AGT_m_1624_Hzerohr_P1A15");
-            outdata.Add("1586215bf0724d00b15a1e0e27431be1_27", "Q17AGT_m_1624_Hshoolhol_P1A15");
-            outdata.Add("73a49324819948e19b0a6ba64ed96a22_27", "Q17AGT_m_1624_Hunpaid_P1A15");
+            outdata.Add("0a5e84a99f0745d69b0f1b4ede180b07_27", "Q17AGT_m_2024_Hzerohr_P1A15");
+            outdata.Add("1586215bf0724d00b15a1e0e27431be1_27", "Q17AGT_m_2024_Hshoolhol_P1A15");
+            outdata.Add("73a49324819948e19b0a6ba64ed96a22_27", "Q17AGT_m_2024_Hunpaid_P1A15");
 
-            outdata.Add("83d41654e19b4ad6961e7bffceb4f660_51", "Q17AGT_m_1624_Hpt_P1A15");
-            outdata.Add("a937d93b825c4080a7b402237edf04df_51", "Q17AGT_m_1624_Hjobshare_P1A15");
-            outdata.Add("d563c93e1395412fadd43c1e837e2082_3", "Q17AGT_m_1624_Hsab_P1A15");
+            outdata.Add("83d41654e19b4ad6961e7bffceb4f660_51", "Q17AGT_m_2024_Hpt_P1A15");
+            outdata.Add("a937d93b825c4080a7b402237edf04df_51", "Q17AGT_m_2024_Hjobshare_P1A15");
+            outdata.Add("d563c93e1395412fadd43c1e837e2082_3", "Q17AGT_m_2024_Hsab_P1A15");
 
-            outdata.Add("f6968ad9b88e45eda6416ef3c15c13cf_3", "Q17AGT_m_1624_Hvreducehr_P1A15");
+            outdata.Add("f6968ad9b88e45eda6416ef3c15c13cf_3", "Q17AGT_m_2024_Hvreducehr_P1A15");
 
             outdata.Add("0a5e84a99f0745d69b0f1b4ede180b07_28", "Q17AGT_f_2529_Hzerohr_P1A15");
             outdata.Add("1586215bf0724d00b15a1e0e27431be1_28", "Q17AGT_f_2529_Hshoolhol_P1A15");

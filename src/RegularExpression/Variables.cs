@@ -521,6 +521,7 @@ namespace RegularExpression
                 "Q11Mat_rt_f_eu_MG_P1E",
                 "Q11Mat_r26_f_eu_MG_P1E",
                 "Q11Mat_r52_f_eu_MG_P1E",
+                "Q11Mat_rt_f_white_MG_P1E",
                 "Q11Mat_r26_f_white_MG_P1E",
                 "Q11Mat_r52_f_white_MG_P1E",
                 "Q11Mat_rt_f_bame_OT_P1E",

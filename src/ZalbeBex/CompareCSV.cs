@@ -71,11 +71,14 @@ namespace ZalbeBex
             var dictLine1 = line1.Split(',').Select((str, idx) => new { str, idx }).ToDictionary(x => x.idx, x => x.str);
             var dictLine2 = line2.Split(',').Select((str, idx) => new { str, idx }).ToDictionary(x => x.idx, x => x.str);
 
-            // Bounded by the first line's column count only.
-            for (int i = 0; i < dictLine1.Count; i++)
+            // Bounded by the longer line; a column that one line lacks reads as null, and a column
+            // past the header is named by its index.
+            for (int i = 0; i < Math.Max(dictLine1.Count, dictLine2.Count); i++)
             {
-                if (dictLine1[i] != dictLine2[i])
-                    differences.Add(string.Format("Line {0}, Column {1}, {2}, Column {1}, {3}", lineNumber, columnHeader[i], dictLine1[i], dictLine2[i]));
+                string value1 = dictLine1.ContainsKey(i) ? dictLine1[i] : null;
+                string value2 = dictLine2.ContainsKey(i) ? dictLine2[i] : null;
+                if (value1 != value2)
+                    differences.Add(string.Format("Line {0}, Column {1}, {2}, Column {1}, {3}", lineNumber, columnHeader.ContainsKey(i) ? columnHeader[i] : i.ToString(), value1, value2));
             }
         }
     }

@@ -20,12 +20,14 @@ namespace ZalbeBex
 
         public string MakeTestReady()
         {
-            var reader = new StreamReader(filepath);
             string line;
-            while ((line = reader.ReadLine()) != null)
+            using (var reader = new StreamReader(filepath))
             {
-                if (!string.IsNullOrWhiteSpace(line))
-                    this.outputLine += "\"" + line.Replace("\"", "\\\"") + "\" +" + Environment.NewLine;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    if (!string.IsNullOrWhiteSpace(line))
+                        this.outputLine += "\"" + line.Replace("\"", "\\\"") + "\" +" + Environment.NewLine;
+                }
             }
             return this.outputLine;
         }

@@ -89,9 +89,8 @@ namespace ZalbeBex
             File.Delete(path + "all_temp.csv");
             File.Delete(path + "all.csv");
 
-            // Lazy enumeration: it is evaluated again when tocopy is written, after all_temp.csv
-            // may exist.
-            var csvfiles = Directory.EnumerateFiles(path, "*.csv", SearchOption.TopDirectoryOnly);
+            // Listed once, before all_temp.csv exists, so the merge never reads its own output.
+            var csvfiles = Directory.EnumerateFiles(path, "*.csv", SearchOption.TopDirectoryOnly).ToList();
 
             // Get&store csv header
             var header = new[] { File.ReadLines(csvfiles.First()).First(l => !String.IsNullOrWhiteSpace(l)) };
@@ -112,8 +111,8 @@ namespace ZalbeBex
             File.Delete(path + "all_temp.csv");
 
             DirectoryInfo di = new DirectoryInfo(path);
-            // Deletes every other file in the folder, so only the merged all.csv remains.
-            foreach (FileInfo file in di.GetFiles())
+            // Deletes the merged CSV files, so of them only all.csv remains.
+            foreach (FileInfo file in di.GetFiles("*.csv"))
             {
                 if (file.Name != "all.csv")
                     file.Delete();

@@ -18,21 +18,21 @@ namespace ZalbeBex
             {
                 string line, result;
                 string output = string.Empty;
-                // The reader is closed only on the normal path; an exception while reading leaves
-                // it open.
-                StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName);
-                while ((line = reader.ReadLine()) != null)
+                // The reader is closed on every path, also when a rewrite throws.
+                using (StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName))
                 {
-                    result = line;
-                    // Both checks run on the original line; when both match, the second rewrite
-                    // wins.
-                    if (MatchManualAverageFunction(line).Success) result = ApplyManualAverageFunction(line);
-                    if (MatchManualAverageWithValueFunction(line).Success) result = ApplyManualAverageWithValueFunction(line);
-                    // Output is joined with Environment.NewLine, so it always ends in a newline
-                    // even if the input did not.
-                    output += result + Environment.NewLine;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        result = line;
+                        // Both checks run on the original line; when both match, the second rewrite
+                        // wins.
+                        if (MatchManualAverageFunction(line).Success) result = ApplyManualAverageFunction(line);
+                        if (MatchManualAverageWithValueFunction(line).Success) result = ApplyManualAverageWithValueFunction(line);
+                        // Output is joined with Environment.NewLine, so it always ends in a newline
+                        // even if the input did not.
+                        output += result + Environment.NewLine;
+                    }
                 }
-                reader.Close();
                 // Result_ is added to the file name, so the source file is never overwritten.
                 File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + @"Reports\Result_" + fileName, output);
             }
@@ -45,22 +45,23 @@ namespace ZalbeBex
             {
                 string line, result;
                 string output = string.Empty;
-                StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName);
-                while ((line = reader.ReadLine()) != null)
+                using (StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName))
                 {
-                    result = line;
-                    // Each match puts the new total line above the original line. A later pattern
-                    // overwrites an earlier result instead of adding another, so only the last
-                    // matching function keeps its total line.
-                    if (MatchAverageOfTwoTotalFunction(line).Success) result = ApplyAverageOfTwoTotalFunction(line)+Environment.NewLine+line;
-                    if (MatchAverageOfThreeTotalFunction(line).Success) result =  ApplyAverageOfThreeTotalFunction(line) + Environment.NewLine + line;
-                    if (MatchAverageOfFourTotalFunction(line).Success) result = ApplyAverageOfFourTotalFunction(line) + Environment.NewLine + line;
-                    if (MatchPercentOfTwoTotalFunction(line).Success) result = ApplyPercentOfTwoTotalFunction(line) + Environment.NewLine + line;
-                    if (MatchPercentOfThreeTotalFunction(line).Success) result = ApplyPercentOfThreeTotalFunction(line) + Environment.NewLine + line;
-                    if (MatchPercentOfFourTotalFunction(line).Success) result = ApplyPercentOfFourTotalFunction(line) + Environment.NewLine + line;
-                    output += result + Environment.NewLine;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        result = line;
+                        // Each match puts the new total line above the original line. A later pattern
+                        // overwrites an earlier result instead of adding another, so only the last
+                        // matching function keeps its total line.
+                        if (MatchAverageOfTwoTotalFunction(line).Success) result = ApplyAverageOfTwoTotalFunction(line)+Environment.NewLine+line;
+                        if (MatchAverageOfThreeTotalFunction(line).Success) result =  ApplyAverageOfThreeTotalFunction(line) + Environment.NewLine + line;
+                        if (MatchAverageOfFourTotalFunction(line).Success) result = ApplyAverageOfFourTotalFunction(line) + Environment.NewLine + line;
+                        if (MatchPercentOfTwoTotalFunction(line).Success) result = ApplyPercentOfTwoTotalFunction(line) + Environment.NewLine + line;
+                        if (MatchPercentOfThreeTotalFunction(line).Success) result = ApplyPercentOfThreeTotalFunction(line) + Environment.NewLine + line;
+                        if (MatchPercentOfFourTotalFunction(line).Success) result = ApplyPercentOfFourTotalFunction(line) + Environment.NewLine + line;
+                        output += result + Environment.NewLine;
+                    }
                 }
-                reader.Close();
                 File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + @"Reports\Result_" + fileName, output);
             }
             else
@@ -72,21 +73,22 @@ namespace ZalbeBex
             {
                 string line, result;
                 string output = string.Empty;
-                StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName);
-                while ((line = reader.ReadLine()) != null)
+                using (StreamReader reader = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"Reports\" + fileName))
                 {
-                    result = line;
-                    // Later matches replace result with a rewrite of the original line, so only
-                    // the last matching function is wrapped.
-                    if (MatchAverageOfTwoTotalFunction(line).Success) result = ApplyReplaceAverageOfTwoTotalFunction(line);
-                    if (MatchAverageOfThreeTotalFunction(line).Success) result = ApplyReplaceAverageOfThreeTotalFunction(line);
-                    if (MatchAverageOfFourTotalFunction(line).Success) result = ApplyReplaceAverageOfFourTotalFunction(line);
-                    if (MatchPercentOfTwoTotalFunction(line).Success) result = ApplyReplacePercentOfTwoTotalFunction(line);
-                    if (MatchPercentOfThreeTotalFunction(line).Success) result = ApplyReplacePercentOfThreeTotalFunction(line);
-                    if (MatchPercentOfFourTotalFunction(line).Success) result = ApplyReplacePercentOfFourTotalFunction(line);
-                    output += result + Environment.NewLine;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        result = line;
+                        // Later matches replace result with a rewrite of the original line, so only
+                        // the last matching function is wrapped.
+                        if (MatchAverageOfTwoTotalFunction(line).Success) result = ApplyReplaceAverageOfTwoTotalFunction(line);
+                        if (MatchAverageOfThreeTotalFunction(line).Success) result = ApplyReplaceAverageOfThreeTotalFunction(line);
+                        if (MatchAverageOfFourTotalFunction(line).Success) result = ApplyReplaceAverageOfFourTotalFunction(line);
+                        if (MatchPercentOfTwoTotalFunction(line).Success) result = ApplyReplacePercentOfTwoTotalFunction(line);
+                        if (MatchPercentOfThreeTotalFunction(line).Success) result = ApplyReplacePercentOfThreeTotalFunction(line);
+                        if (MatchPercentOfFourTotalFunction(line).Success) result = ApplyReplacePercentOfFourTotalFunction(line);
+                        output += result + Environment.NewLine;
+                    }
                 }
-                reader.Close();
                 File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + @"Reports\Result_" + fileName, output);
             }
             else

@@ -60,7 +60,7 @@ namespace ZalbeBex.Tests
         }
 
         [Fact]
-        public void SwapLastExchangesTalksWhenTheFirstSessionHasRoom()
+        public void SwapLastExchangesTalksWhenBothSessionsHaveRoom()
         {
             Session morning = new Session("Morning", 180), afternoon = new Session("Afternoon", 240);
             morning.AddTalk(new Talk("A", 90));
@@ -73,6 +73,14 @@ namespace ZalbeBex.Tests
             Assert.Equal("A 90\nC 30\n", morning.ToString());
             Assert.Equal("D 120\nB 60\n", afternoon.ToString());
             Assert.Throws<ApplicationException>(() => new TalkSwap(morning, afternoon).SwapLast(0));
+
+            // The second session has no room for C: neither session changes.
+            Session evening = new Session("Evening", 60);
+            evening.AddTalk(new Talk("E", 20));
+            evening.AddTalk(new Talk("F", 40));
+            Assert.Throws<ApplicationException>(() => new TalkSwap(morning, evening).SwapLast(0));
+            Assert.Equal("A 90\nC 30\n", morning.ToString());
+            Assert.Equal("E 20\nF 40\n", evening.ToString());
         }
 
         [Fact]
@@ -106,12 +114,13 @@ namespace ZalbeBex.Tests
         [Fact]
         public void CompareCsvWritesChangedCellsAndTheLongerFile()
         {
-            TestFiles.Write("CSV", "old.csv", "Name,Score\nAnna,1\nBen,2\n");
-            TestFiles.Write("CSV", "new.csv", "Name,Score\nAnna,1\nBen,3\nCarl,4\n");
+            TestFiles.Write("CSV", "old.csv", "Name,Score\nAnna,1\nBen,2\nDan,5\nEve,6\n");
+            TestFiles.Write("CSV", "new.csv", "Name,Score\nAnna,1\nBen,3\nDan\nEve,6,x\nCarl,4\n");
 
             new CompareCSV().Compare("old.csv", "new.csv");
 
-            Assert.Equal(new[] { "Line 3, Column Score, 2, Column Score, 3", "Differing number of lines - f1 has less." },
+            Assert.Equal(new[] { "Line 3, Column Score, 2, Column Score, 3", "Line 4, Column Score, 5, Column Score, ", "Line 5, Column 2, , Column 2, x",
+                "Differing number of lines - f1 has less." },
                 File.ReadAllLines(TestFiles.Base + "CSV\\Result_old.csv"));
         }
 

@@ -194,7 +194,10 @@ namespace ZalbeBex.Tests
         {
             TestFiles.Write("Template", "diversity.xml", Template(new diversity_1363().getAllQuestions().Keys));
             manipulate.UpdateVariableNameForEachAgeElementFromDictionary("diversity");
-            Assert.Equal("Q3Brd_m_au_ED_P1A15", Attribute(Result("Template\\diversity_Manipulated.xml"), "973a7c6848bd4b15b79c3bfca01dc2d4_143", "b"));
+            XmlDocument diversity = Result("Template\\diversity_Manipulated.xml");
+            Assert.Equal(new[] { "Q3Brd_m_au_ED_P1A15", "Q13TO_m_o65_MG_VT_P1A15", "Q13TO_f_au_OT_VT_P1A15", "Q17AGT_f_2024_Hzerohr_P1A15" },
+                new[] { "973a7c6848bd4b15b79c3bfca01dc2d4_143", "0bb8b847646e4873ae9dec377b752339_75", "e505ad49200147cc81f5dcbee7d43585_76", "0a5e84a99f0745d69b0f1b4ede180b07_26" }
+                .Select(i => Attribute(diversity, i, "b")));
 
             TestFiles.Write("Template", "parts.xml", Template(new[] { "9", "aa64212394424736aab5a4ebec76ffd0", "unknown" }));
             manipulate.UpdateVariableNameForEachQuestionsFromDictionaryPartOne("parts");

@@ -22,12 +22,18 @@ namespace ZalbeBex.Tests
             string folder = TestFiles.NewFolder() + "/";
             File.WriteAllText(folder + "a.csv", "Name,Score\nAnna,1\n\n");
             File.WriteAllText(folder + "b.csv", "\nName,Score\nBen,2\n");
+            // Inputs larger than a write buffer, and a file that is not merged.
+            string[] rows = Enumerable.Range(0, 500).Select(n => "Row," + n).ToArray();
+            for (int file = 0; file < 20; file++)
+                File.WriteAllLines(folder + "c" + file + ".csv", new[] { "Name,Score" }.Concat(rows));
+            File.WriteAllText(folder + "notes.txt", "kept");
 
             string output = TestFiles.Run("MERGE_FILES", folder);
 
             Assert.Contains(folder + " done", output);
-            Assert.Equal(new[] { "Name,Score", "Anna,1", "Ben,2" }, File.ReadAllLines(folder + "all.csv"));
-            Assert.Equal(new[] { "all.csv" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+            Assert.Equal(new[] { "Name,Score", "Anna,1", "Ben,2" }, File.ReadAllLines(folder + "all.csv").Where(line => !line.StartsWith("Row,")));
+            Assert.Equal(20 * rows.Length, File.ReadAllLines(folder + "all.csv").Count(line => line.StartsWith("Row,")));
+            Assert.Equal(new[] { "all.csv", "notes.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
         }
 
         [Fact]
@@ -75,6 +81,12 @@ namespace ZalbeBex.Tests
             Assert.Contains("Subject: Coverage Below Accepted Level Notification", text);
             Assert.Contains("<tbody><tr><th>Generated on:</th><td>14-11-2017 11:47:17</td></tr><tr><th>Covered lines:</th><td>40</td></tr>", body);
             Assert.Contains("<tr><th>Line coverage:</th><td>40%</td></tr></tbody>", body);
+        }
+
+        [Fact]
+        public void TestCoverageReadsThePercentWithADecimalPoint()
+        {
+            Assert.Equal(40.5m, TestFiles.WithCommaDecimals(() => new Analytics.TestCoverage(CoverageReport("40.5")).Result().Percent));
         }
 
         [Fact]

@@ -44,6 +44,8 @@ namespace ZalbeBex.Tests
             Assert.Contains("***Q1PFL_f_pt_pc_P1G=DIVIDE(Q1PFL_f_pt_P1G/Q1PFL_all_employ_pt_tot_P1G)*100", gender);
             Assert.Equal(25, gender.Length);
             Assert.DoesNotContain(gender, line => line.Contains("_P1E"));
+            // Each maternity return field of the managers is listed, the white women's as well.
+            Assert.Contains("Q11Mat_rt_f_white_MG_P1E", Variables.GetEthnicity());
         }
 
         [Fact]

@@ -111,10 +111,11 @@ namespace ZalbeBex.Tests
 
             Assert.Equal(new[] {
                 "UPDATED ::> Changed\tOld % 50 vs New % 80 Diff : 30\tOld LOC 10 vs New LOC 10 Diff : 0",
-                "DELETED ::> Removed\tOld % 25 vs New % 0 Diff : -25\tOld LOC 4 vs New LOC 0 Diff : 4",
-                "ADDED ::> Added\tOld % 0 vs New % 0 Diff : 0\tOld LOC 0 vs New LOC 2 Diff : -2" },
+                "DELETED ::> Removed\tOld % 25 vs New % 0 Diff : -25\tOld LOC 4 vs New LOC 0 Diff : -4",
+                "ADDED ::> Added\tOld % 0 vs New % 0 Diff : 0\tOld LOC 0 vs New LOC 2 Diff : 2" },
                 printed.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
             Assert.Equal("NO Delta diffrence in Test Coverage", delta.PrintDiffrence(delta.GetDiffrence(left, left)));
+            Assert.Equal(12.5, TestFiles.WithCommaDecimals(() => delta.Parse(Page(Row("Part", 1, 8, "12.5%")))[0].Percent));
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 // The jobs share the working directory and static tables, so the tests run one at a time.
@@ -78,10 +80,28 @@ namespace ZalbeBex.Tests
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (Process process = Process.Start(start))
             {
-                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                Task<string> output = process.StandardOutput.ReadToEndAsync(), error = process.StandardError.ReadToEndAsync();
+                // A run that has not ended after a minute is stopped, and fails.
+                if (!process.WaitForExit(60000))
+                    process.Kill();
                 process.WaitForExit();
-                Assert.True(process.ExitCode == 0, output);
-                return output;
+                Assert.True(process.ExitCode == 0, output.Result + error.Result);
+                return output.Result + error.Result;
+            }
+        }
+
+        /// <summary>What the function gives while the current culture writes a decimal comma.</summary>
+        public static T WithCommaDecimals<T>(Func<T> function)
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                return function();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
     }

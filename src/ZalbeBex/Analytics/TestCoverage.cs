@@ -1,5 +1,6 @@
 using HtmlAgilityPack;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -51,10 +52,10 @@ namespace ZalbeBex.Analytics
             long totalLines = long.Parse(filteredLines.FirstOrDefault(x => x.Contains("Total lines:"))
                 .Replace("<tr><th>Total lines:</th><td>", "").Replace("</td></tr>", ""));
 
-            // decimal.Parse uses the current culture, so a report with a decimal point may fail
-            // where the culture uses a comma.
+            // The report writes a decimal point, so the percent is read in the invariant culture,
+            // whatever the current one.
             decimal percent = decimal.Parse(filteredLines.FirstOrDefault(x => x.Contains("Line coverage:"))
-                .Replace("<tr><th>Line coverage:</th><td>", "").Replace("%</td></tr>", ""));
+                .Replace("<tr><th>Line coverage:</th><td>", "").Replace("%</td></tr>", ""), CultureInfo.InvariantCulture);
 
             var res = new CoverageResult()
             {

@@ -301,10 +301,11 @@ namespace ZalbeBex.ConferenceTrack
         {
             var firstTalk = first.getTalk(LastTalk());
             var secondTalk = second.getTalk(secondIndex);
-            // Only the first session's room is checked; if the second lacks room, AddTalk throws
-            // after both talks were already removed.
+            // Both sessions' room is checked before either talk is removed.
             if (first.GetAvailableTime(firstTalk) < secondTalk.getTime())
                 throw new ApplicationException("Session named " + first.GetName() + " doesnot have time to add talk " + secondTalk.ToString());
+            if (second.GetAvailableTime(secondTalk) < firstTalk.getTime())
+                throw new ApplicationException("Session named " + second.GetName() + " doesnot have time to add talk " + firstTalk.ToString());
 
             Swap(firstTalk, secondTalk);
         }

@@ -1,6 +1,7 @@
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 
@@ -35,7 +36,7 @@ namespace ZalbeBex.TestsDelta
                                 Name = trNode.ChildNodes[0].InnerText,
                                 Covered = Convert.ToInt32(trNode.ChildNodes[1].InnerText),
                                 Coverable = Convert.ToInt32(trNode.ChildNodes[3].InnerText),
-                                Percent = Convert.ToDouble(trNode.ChildNodes[5].InnerText.Replace("%", "").PadLeft(1, '0'))
+                                Percent = Convert.ToDouble(trNode.ChildNodes[5].InnerText.Replace("%", "").PadLeft(1, '0'), CultureInfo.InvariantCulture)
                             });
                         }
                     }
@@ -114,7 +115,7 @@ namespace ZalbeBex.TestsDelta
 
                 result += (temp == "DELETED ::> " ? item.oldValue.Name : item.newValue.Name) +
                     "\tOld % " + item.oldValue.Percent + " vs New % " + item.newValue.Percent + " Diff : " + Convert.ToString(item.newValue.Percent - item.oldValue.Percent) +
-                    "\tOld LOC " + item.oldValue.Coverable + " vs New LOC " + item.newValue.Coverable + " Diff : " + Convert.ToString(item.oldValue.Coverable - item.newValue.Coverable) +
+                    "\tOld LOC " + item.oldValue.Coverable + " vs New LOC " + item.newValue.Coverable + " Diff : " + Convert.ToString(item.newValue.Coverable - item.oldValue.Coverable) +
                     Environment.NewLine;
             }
             // An empty list gives a message instead of an empty string.

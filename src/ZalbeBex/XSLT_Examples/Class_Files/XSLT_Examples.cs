@@ -51,6 +51,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             //Write to the file
             xslt.Transform(reader, null, writer);
             writer.Close();
+            reader.Close();
         }
 
         //This method transforms XML to HTML using XSLTCompiledTransform .NET
@@ -63,6 +64,7 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             XmlTextWriter writer = new XmlTextWriter(outputfile, null);
             xslt.Transform(reader, null, writer);// Transform the XML data and write it to a file.
             writer.Close();
+            reader.Close();
         }
 
         //This method transforms XML using Saxon .NET
@@ -82,9 +84,9 @@ namespace ZalbeBex.XSLT_Examples.Class_Files
             using (var inputSource = xmlFile.OpenRead())
             {
                 var xsltTransformer = xsltExecutable.Load();
-                // The base URI is the input's folder, so relative document() calls in the
-                // stylesheet resolve next to the input file.
-                xsltTransformer.SetInputStream(inputSource, new Uri(xmlFile.DirectoryName));
+                // The base URI is the input file itself, so relative document() calls in the
+                // stylesheet resolve next to it.
+                xsltTransformer.SetInputStream(inputSource, new Uri(xmlFile.FullName));
                 xsltTransformer.Run(domOutput);
             }
 
