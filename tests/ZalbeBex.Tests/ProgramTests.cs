@@ -31,8 +31,9 @@ namespace ZalbeBex.Tests
             string output = TestFiles.Run("MERGE_FILES", folder);
 
             Assert.Contains(folder + " done", output);
-            Assert.Equal(new[] { "Name,Score", "Anna,1", "Ben,2" }, File.ReadAllLines(folder + "all.csv").Where(line => !line.StartsWith("Row,")));
-            Assert.Equal(20 * rows.Length, File.ReadAllLines(folder + "all.csv").Count(line => line.StartsWith("Row,")));
+            string[] merged = File.ReadAllLines(folder + "all.csv");
+            Assert.Equal(new[] { "Name,Score", "Anna,1", "Ben,2" }, merged.Where(line => !line.StartsWith("Row,")));
+            Assert.Equal(20 * rows.Length, merged.Count(line => line.StartsWith("Row,")));
             Assert.Equal(new[] { "all.csv", "notes.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
         }
 
