@@ -226,8 +226,8 @@ namespace ParseXml
         {
             XmlDocument originalXml = LoadXmlFile(templateName);
 
-            XmlNodeList download = originalXml.SelectNodes("descendant::q[@t='F+']");
-            AddOptionalAttribute(originalXml, download);
+            XmlNodeList uploadQuestions = originalXml.SelectNodes("descendant::q[@t='F+']");
+            AddOptionalAttribute(originalXml, uploadQuestions);
 
             originalXml.Save(AppDomain.CurrentDomain.BaseDirectory + templateName + "_Manipulated.xml");
         }
@@ -251,11 +251,11 @@ namespace ParseXml
         public void AddScoreWeightToZeroAllCommentsQuestions(string templateName)
         {
             XmlDocument originalXml = LoadXmlFile(templateName);
-            XmlNodeList developed = originalXml.SelectNodes("descendant::q[@v='Company Comment']");
-            AddScoreZeroAttribute(originalXml, developed);
+            XmlNodeList companyComments = originalXml.SelectNodes("descendant::q[@v='Company Comment']");
+            AddScoreZeroAttribute(originalXml, companyComments);
 
-            XmlNodeList emerging = originalXml.SelectNodes("descendant::q[@v='Reviewer Comment']");
-            AddScoreZeroAttribute(originalXml, emerging);
+            XmlNodeList reviewerComments = originalXml.SelectNodes("descendant::q[@v='Reviewer Comment']");
+            AddScoreZeroAttribute(originalXml, reviewerComments);
 
             originalXml.Save(AppDomain.CurrentDomain.BaseDirectory + templateName +  "_Manipulated.xml");
         }
@@ -944,10 +944,9 @@ namespace ParseXml
             // again, and the delimiters are stripped from each match. For str = a "x1" b "y_2"
             // with character '"', it yields x1 and y_2. Characters that mean something inside a
             // regex character class would change the pattern.
-            IEnumerable<string> l = Regex.Matches(str, character + "([^" + character + "]*)" + character)
-                                              .Cast<Match>()
-                                              .Select(match => match.ToString().Replace(character.ToString(), ""));
-            return l;
+            return Regex.Matches(str, character + "([^" + character + "]*)" + character)
+                        .Cast<Match>()
+                        .Select(match => match.ToString().Replace(character.ToString(), ""));
         }
 
         public void Read_File_By_Lines(string path, string filename, ref string[] data)

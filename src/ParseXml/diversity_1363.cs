@@ -16,8 +16,7 @@ namespace ParseXml
             // and value. Two tables sharing a key with different report codes both survive the
             // Union, and ToDictionary then throws ArgumentException on the repeated key. Keep
             // suffixes unique across all tables listed here.
-            var l = getQ1().Union(getQ2()).Union(getQ3()).Union(getQ4()).Union(getQ5()).Union(getQ7()).Union(getQ8()).Union(getQ10()).Union(getQ13()).Union(getQ14()).Union(getQ15()).Union(getQ16()).Union(getQ17()).Union(getQ18()).Union(getQ19()).Union(getQ20()).Union(getQ21()).Union(getQ22()).Union(getQ23()).Union(getQ24()).ToDictionary(k => k.Key, v => v.Value);
-            return l;
+            return getQ1().Union(getQ2()).Union(getQ3()).Union(getQ4()).Union(getQ5()).Union(getQ7()).Union(getQ8()).Union(getQ10()).Union(getQ13()).Union(getQ14()).Union(getQ15()).Union(getQ16()).Union(getQ17()).Union(getQ18()).Union(getQ19()).Union(getQ20()).Union(getQ21()).Union(getQ22()).Union(getQ23()).Union(getQ24()).ToDictionary(k => k.Key, v => v.Value);
         }
 
         /// <summary>

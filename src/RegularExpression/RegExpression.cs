@@ -132,12 +132,12 @@ namespace RegularExpression
                 {
                     // Output lines look like "***name=formula", the same shape as the Run*
                     // outputs.
-                    string startline = "***" + i.Key.ToString() + "=";
+                    string startline = "***" + i.Key + "=";
                     string variablelist = string.Empty;
                     foreach (var j in i.Value)
                     {
                         // Builds "a+b+c+"; the trailing '+' is trimmed in each branch below.
-                        variablelist += j.ToString() + "+";
+                        variablelist += j + "+";
                     }
                     // Branches are checked in this order, so a name containing "_tot" never
                     // reaches the per-band cases.

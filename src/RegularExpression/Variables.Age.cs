@@ -18,7 +18,7 @@ namespace RegularExpression
             // no code is a substring of another, and an unanchored search or Contains for one code
             // cannot fire inside a longer one. Adding a code whose tail matches an existing whole
             // code would break that.
-            List<string> BandAge = new List<string>
+            return new List<string>
             {
                 "Q1PFL_f_tot_pc_all_P1A",
                 "Q1PFL_f_1624_pc_all_P1A",
@@ -935,13 +935,7 @@ namespace RegularExpression
                 "Q24CC_gu_o60_pc_low_P1A"
 
             };
-           
-            // The method keeps no reference to this list after returning it, so the caller holds
-            // the only one.
-            return BandAge;
-       
-
-      }
+        }
 
         /// <summary>
         /// The fine age-band fields of the diversity_1363 tables, each once, with "_P1A15"

@@ -19,7 +19,7 @@ namespace RegularExpression
         /// </summary>
         public static List<string> GetEthnicity()
         {
-            List<string> l = new List<string>
+            return new List<string>
             {
                 "Q1m_mon_P1E",
                 "Q1PFL_all_bame_P1E",
@@ -1183,8 +1183,6 @@ namespace RegularExpression
                 "Q24CS_f_white_low_P1E",
                 "Q24CS_m_white_low_P1E",
             };
-            // The caller receives this instance directly and owns it from here on.
-            return l;
         }
     }
 }

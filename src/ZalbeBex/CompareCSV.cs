@@ -57,7 +57,7 @@ namespace ZalbeBex
             {
                 foreach (var difference in differences)
                 {
-                    sw.WriteLine(difference.ToString());
+                    sw.WriteLine(difference);
                 }
                 Console.WriteLine(AppDomain.CurrentDomain.BaseDirectory + "CSV\\Result_" + file1 + " created");
             }

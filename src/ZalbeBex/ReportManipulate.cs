@@ -121,14 +121,12 @@ namespace ZalbeBex
             {
                 result += "IFBLANK(" + s + ",0)+";
             }
-            string output = "VALUE(" + result.Substring(0, result.Length - 1) + ")";
-            return output;
+            return "VALUE(" + result.Substring(0, result.Length - 1) + ")";
         }
         public Match MatchPublicFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=AVERAGE\(IF\((?<Type>\w+)=""Public"",\s*(?<IndicatorValue>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplySnagPublicFunction(string input)
         {
@@ -142,8 +140,7 @@ namespace ZalbeBex
         {
             // Matches only when _IND_P1 is the second AVERAGE argument.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=IF\((?<Type>\w+)=""Public"",\s*AVERAGE\((?<IndicatorValue>\w+),_IND_P1\)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyPrivateFunction(string input)
         {
@@ -156,8 +153,7 @@ namespace ZalbeBex
         public Match MatchPrivateFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=AVERAGE\(IF\((?<Type>\w+)=""Private"",\s*(?<IndicatorValue>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplySnagPrivateFunction(string input)
         {
@@ -170,15 +166,13 @@ namespace ZalbeBex
         public Match MatchSnagPrivateFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=IF\((?<Type>\w+)=""Private"",\s*AVERAGE\((?<IndicatorValue>\w+),_IND_P1\)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplySectorFunction(string input)
         {
             Match match = MatchSectorFunction(input);
             string monitor = match.Groups["Monitor"].Value;
             string industry = match.Groups["Industry"].Value;
-            string sector = match.Groups["Sector"].Value;
             string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return "***" + Prefix + "=SECTOR(" + monitor + "," + industry + "," + IndicatorValue + ")";
@@ -188,8 +182,7 @@ namespace ZalbeBex
             // The Sector group is captured but left out of the SECTOR output; the threshold 3 and
             // the single space after the comma must appear exactly as written.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=IF\(SUM\((?<Monitor>\w+),(?<Sector>\w+)\)>3, AVERAGE\((?<IndicatorValue>\w+),(?<Industry>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyPercentUnitFunction(string input)
         {
@@ -202,8 +195,7 @@ namespace ZalbeBex
         public Match MatchPercentUnitFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=DIVIDE\((?<IndicatorValue>\w+),(?<Total>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyThousandUnitFunction(string input)
         {
@@ -218,8 +210,7 @@ namespace ZalbeBex
             // The pattern matches only up to DIVIDE(1000,x); anything after that is dropped from
             // the rebuilt line.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=IF\((?<IndicatorValue>\w+)=0,\s*0,\s*DIVIDE\(1000,\s*(?<AllEmployee>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyQuntileFunction(string input)
         {
@@ -234,14 +225,12 @@ namespace ZalbeBex
         public Match MatchExistingSectorFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=SECTOR\((?<MonitorValue>\w+),_IND_P1,(?<IndicatorValue>\w+)\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyManualAverageFunction(string input)
         {
             Match match = MatchManualAverageFunction(input);
             string type = match.Groups["Type"].Value;
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             // The divisor counts the plus-separated terms. For example, type "a+b+c" gives
             // "VALUE((a+b+c)/3)". The IndicatorValue divisor and the *100 are dropped.
@@ -251,14 +240,12 @@ namespace ZalbeBex
         {
             // Greedy .+ runs to the last "),x)*100", so nested parentheses stay inside Type.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=DIVIDE\(\((?<Type>.+)\),(?<IndicatorValue>\w+)\)\*100");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyManualAverageWithValueFunction(string input)
         {
             Match match = MatchManualAverageWithValueFunction(input);
             string type = match.Groups["Type"].Value;
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return "***" + Prefix + "=VALUE((" + type + ")/" + type.Split('+').Length + ")";
         }
@@ -267,8 +254,7 @@ namespace ZalbeBex
             // A line that also matches the plain pattern is rewritten by this one because it runs
             // second.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=VALUE\(DIVIDE\(\((?<Type>.+)\),(?<IndicatorValue>\w+)\)\*100\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyAverageOfTwoTotalFunction(string input)
         {
@@ -282,8 +268,7 @@ namespace ZalbeBex
             // Both (.*) groups are greedy. IndicatorValue therefore runs up to the last ")" on the
             // line and may contain extra parentheses, which getTotalAdd strips.
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)AVERAGE_OF_TWO(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyAverageOfThreeTotalFunction(string input)
         {
@@ -295,8 +280,7 @@ namespace ZalbeBex
         public Match MatchAverageOfThreeTotalFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)AVERAGE_OF_THREE(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyAverageOfFourTotalFunction(string input)
         {
@@ -308,8 +292,7 @@ namespace ZalbeBex
         public Match MatchAverageOfFourTotalFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)AVERAGE_OF_FOUR(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyPercentOfTwoTotalFunction(string input)
         {
@@ -321,8 +304,7 @@ namespace ZalbeBex
         public Match MatchPercentOfTwoTotalFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)PERCENT_OF_TWO(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyPercentOfThreeTotalFunction(string input)
         {
@@ -334,8 +316,7 @@ namespace ZalbeBex
         public Match MatchPercentOfThreeTotalFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)PERCENT_OF_THREE(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyPercentOfFourTotalFunction(string input)
         {
@@ -347,13 +328,11 @@ namespace ZalbeBex
         public Match MatchPercentOfFourTotalFunction(string input)
         {
             Regex r = new Regex(@"\*\*\*(?<Prefix>\w+)=(.*)PERCENT_OF_FOUR(?<IndicatorValue>(.*))\)");
-            Match match = r.Match(input);
-            return match;
+            return r.Match(input);
         }
         public string ApplyReplaceAverageOfTwoTotalFunction(string input)
         {
             Match match = MatchAverageOfTwoTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             // The Prefix comes from the match, so a line that does not match would still be
             // rewritten with an empty prefix; callers check the match first.
@@ -363,7 +342,6 @@ namespace ZalbeBex
         public string ApplyReplaceAverageOfThreeTotalFunction(string input)
         {
             Match match = MatchAverageOfThreeTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return replaceCondition(Prefix, "AVERAGE_OF_THREE", input);
         }
@@ -371,7 +349,6 @@ namespace ZalbeBex
         public string ApplyReplaceAverageOfFourTotalFunction(string input)
         {
             Match match = MatchAverageOfFourTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return replaceCondition(Prefix, "AVERAGE_OF_FOUR", input);
 
@@ -387,21 +364,18 @@ namespace ZalbeBex
         public string ApplyReplacePercentOfTwoTotalFunction(string input)
         {
             Match match = MatchPercentOfTwoTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return replaceCondition(Prefix, "PERCENT_OF_TWO", input);
         }
         public string ApplyReplacePercentOfThreeTotalFunction(string input)
         {
             Match match = MatchPercentOfThreeTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return replaceCondition(Prefix, "PERCENT_OF_THREE", input);
         }
         public string ApplyReplacePercentOfFourTotalFunction(string input)
         {
             Match match = MatchPercentOfFourTotalFunction(input);
-            string IndicatorValue = match.Groups["IndicatorValue"].Value;
             string Prefix = match.Groups["Prefix"].Value;
             return replaceCondition(Prefix, "PERCENT_OF_FOUR", input);
         }

@@ -57,7 +57,7 @@ namespace ZalbeBex.Analytics
             decimal percent = decimal.Parse(filteredLines.FirstOrDefault(x => x.Contains("Line coverage:"))
                 .Replace("<tr><th>Line coverage:</th><td>", "").Replace("%</td></tr>", ""), CultureInfo.InvariantCulture);
 
-            var res = new CoverageResult()
+            return new CoverageResult()
             {
                 CreatedDate = generatedDate,
                 CoveredLines = coveredLines,
@@ -65,9 +65,6 @@ namespace ZalbeBex.Analytics
                 Percent = percent,
                 Summary = String.Join("", filteredLines.ToList())
             };
-
-
-            return res;
         }
 
     }
