@@ -275,8 +275,7 @@ namespace ParseXml
         /// </summary>
         public Dictionary<string, string> getQ4()
         {
-            Dictionary<string, string> q4 = new Dictionary<string, string>();
-            return q4;
+            return new Dictionary<string, string>();
         }
 
         /// <summary>
@@ -284,8 +283,7 @@ namespace ParseXml
         /// </summary>
         public Dictionary<string, string> getQ5()
         {
-            Dictionary<string, string> q5 = new Dictionary<string, string>();
-            return q5;
+            return new Dictionary<string, string>();
         }
     }
 }

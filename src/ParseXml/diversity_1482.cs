@@ -19,8 +19,7 @@ namespace ParseXml
         /// </summary>
         public Dictionary<string, string> getQuestionsPartOne()
         {
-            Dictionary<string, string> questionsPartOne = new Dictionary<string, string>();
-            return questionsPartOne;
+            return new Dictionary<string, string>();
         }
 
         /// <summary>
